@@ -1,0 +1,204 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO;
+using Microsoft.Win32;
+
+namespace Source_Engine_Demo_Saver
+{
+    public partial class FormMain : Form
+    {
+        public FormMain()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Checkboxes start unchecked, so a game disabled here is never checked and its block in
+        /// the save handler is skipped.
+        /// </summary>
+        void FormMain_Load(object sender, System.EventArgs e)
+        {
+            // This disables each game if the installed games were not detected.
+            bool TF2 = Properties.sedsSettings.Default.TF2;
+            if (TF2 == false)
+            {
+                checkBoxTF2.Enabled = false;
+            }
+            bool L4D = Properties.sedsSettings.Default.L4D;
+            if (L4D == false)
+            {
+                checkBoxL4D.Enabled = false;
+            }
+            bool GM = Properties.sedsSettings.Default.GM;
+            if (GM == false)
+            {
+                checkBoxGM.Enabled = false;
+            }
+        }
+    
+
+        private void buttonSaveDemos_Click(object sender, EventArgs e)
+        {
+            //The Steam path is read from: HKEY_CURRENT_USER/SOFTWARE/VALVE/STEAM (REG_SZ)
+
+            int demoCount = 0;
+
+            RegistryKey baseRegistryKey = Registry.CurrentUser;
+            // OpenSubKey returns null when the key is absent, and the next line then throws before
+            // any file moves.
+            RegistryKey sk1 = baseRegistryKey.OpenSubKey("SOFTWARE\\VALVE\\STEAM");
+
+            string steamValue = (string)sk1.GetValue("STEAMPATH"); //gives path with / slashes. Need to convert to \ backslashes for the directory we create...
+
+            if (checkBoxTF2.Checked == true)
+            {
+                resetprogressBar();
+
+                // The trailing backslash matters because the archive path is appended by plain
+                // concatenation. Example: "c:/steam" becomes "c:\steam\steamapps\<account>\team
+                // fortress 2\tf\".
+                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + Properties.sedsSettings.Default.steamAccount + "\\team fortress 2\\tf\\";
+                DirectoryInfo t2 = new DirectoryInfo(t1);
+                // Four steps of 25 fill the bar to its maximum of 100. A fifth would throw, so
+                // each game resets first.
+                progressBarSaver.Value += 25;
+
+                // Only the top folder is searched, so demos already archived in saved_demos are
+                // not moved again. A missing folder throws here.
+                FileInfo[] files = t2.GetFiles("*.dem");
+                progressBarSaver.Value += 25;
+                
+                //sub directory to store them
+                string ts = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
+                string targetPath = t1 + ts;
+
+                if (!Directory.Exists(targetPath))
+                {
+                    Directory.CreateDirectory(targetPath); //create the directory if it doesn't exist
+                }
+                progressBarSaver.Value += 25;
+
+                foreach (FileInfo file in files)
+                {
+                    // hh-mm-tt is a 12-hour time with the AM/PM designator, e.g.
+                    // "10-05-PM_match.dem", so names only differ per minute.
+                    string ts1 = String.Format("{0:hh-mm-tt}_" + file.Name, DateTime.Now);
+                    string combinepaths = Path.Combine(targetPath, ts1);
+
+                    // Moving onto an existing name throws and ends the click. Files moved before
+                    // that stay moved, and no message appears.
+                    File.Move(file.FullName, combinepaths);
+                    demoCount++;
+                }
+                progressBarSaver.Value += 25;
+            }
+
+            if (checkBoxL4D.Checked == true)
+            {
+                resetprogressBar();
+
+                // Unlike the other two games, this path uses the common folder and no account
+                // name.
+                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\common" + "\\left 4 dead\\left4dead\\";
+                DirectoryInfo t2 = new DirectoryInfo(t1);
+                progressBarSaver.Value += 25;
+
+                FileInfo[] files = t2.GetFiles("*.dem");
+                progressBarSaver.Value += 25;
+
+                //sub directory to store them
+                string ts = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
+                string targetPath = t1 + ts;
+
+                if (!Directory.Exists(targetPath))
+                {
+                    Directory.CreateDirectory(targetPath); //create the directory if it doesn't exist
+                }
+                progressBarSaver.Value += 25;
+
+                foreach (FileInfo file in files)
+                {
+                    string ts1 = String.Format("{0:hh-mm-tt}_" + file.Name, DateTime.Now);
+                    string combinepaths = Path.Combine(targetPath, ts1);
+                                 
+                    File.Move(file.FullName, combinepaths);
+                    demoCount++;
+                }
+                progressBarSaver.Value += 25;
+            }
+
+            if (checkBoxGM.Checked == true)
+            {
+                resetprogressBar();
+
+                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + Properties.sedsSettings.Default.steamAccount + "\\garrysmod\\garrysmod\\";
+                DirectoryInfo t2 = new DirectoryInfo(t1);
+                progressBarSaver.Value += 25;
+
+                FileInfo[] files = t2.GetFiles("*.dem");
+                progressBarSaver.Value += 25;
+
+                //sub directory to store them
+                string ts = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
+                string targetPath = t1 + ts;
+
+                if (!Directory.Exists(targetPath))
+                {
+                    Directory.CreateDirectory(targetPath); //create the directory if it doesn't exist
+                }
+                progressBarSaver.Value += 25;
+
+                foreach (FileInfo file in files)
+                {
+                    string ts1 = String.Format("{0:hh-mm-tt}_" + file.Name, DateTime.Now);
+                    string combinepaths = Path.Combine(targetPath, ts1);
+
+                    File.Move(file.FullName, combinepaths);
+                    demoCount++;
+                }
+                progressBarSaver.Value += 25;
+            }
+
+           // The count totals all selected games and may be zero.
+           MessageBox.Show(String.Concat(demoCount, " demos were saved!"), "Operation completed.");
+        }
+        
+        private void toolstripCustomize_Click(object sender, EventArgs e)
+        {
+            // Shown modeless. The account name is read from settings on every save click, so a
+            // change applies to the next click.
+            Form FormSettings = new FormSettings();
+            FormSettings.Show();
+        }
+       
+        private void addGamesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Form sedsAbout = new AboutBoxSEDS();
+            sedsAbout.Show();
+        }
+        
+        private void indexToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Help.ShowHelp(this, "sedsHelp.chm");
+        }
+
+        private void resetprogressBar()
+        {
+            progressBarSaver.Maximum = 100;
+            progressBarSaver.Minimum = 0;
+            progressBarSaver.Step = 25;
+            progressBarSaver.Value = 0;
+        }
+    }
+}
