@@ -21,17 +21,17 @@ namespace Source_Engine_Demo_Saver
         void FormMain_Load(object sender, System.EventArgs e)
         {
             // This disables each game if the installed games were not detected.
-            bool TF2 = Properties.sedsSettings.Default.TF2;
+            bool TF2 = sedsSettings.Default.TF2;
             if (TF2 == false)
             {
                 checkBoxTF2.Enabled = false;
             }
-            bool L4D = Properties.sedsSettings.Default.L4D;
+            bool L4D = sedsSettings.Default.L4D;
             if (L4D == false)
             {
                 checkBoxL4D.Enabled = false;
             }
-            bool GM = Properties.sedsSettings.Default.GM;
+            bool GM = sedsSettings.Default.GM;
             if (GM == false)
             {
                 checkBoxGM.Enabled = false;
@@ -59,7 +59,7 @@ namespace Source_Engine_Demo_Saver
                 // The trailing backslash matters because the archive path is appended by plain
                 // concatenation. Example: "c:/steam" becomes "c:\steam\steamapps\<account>\team
                 // fortress 2\tf\".
-                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + Properties.sedsSettings.Default.steamAccount + "\\team fortress 2\\tf\\";
+                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + sedsSettings.Default.steamAccount + "\\team fortress 2\\tf\\";
                 DirectoryInfo t2 = new DirectoryInfo(t1);
                 // Four steps of 25 fill the bar to its maximum of 100. A fifth would throw, so
                 // each game resets first.
@@ -133,7 +133,7 @@ namespace Source_Engine_Demo_Saver
             {
                 resetprogressBar();
 
-                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + Properties.sedsSettings.Default.steamAccount + "\\garrysmod\\garrysmod\\";
+                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + sedsSettings.Default.steamAccount + "\\garrysmod\\garrysmod\\";
                 DirectoryInfo t2 = new DirectoryInfo(t1);
                 progressBarSaver.Value += 25;
 

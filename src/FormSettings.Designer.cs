@@ -69,7 +69,7 @@ namespace Source_Engine_Demo_Saver
             this.steamAccountTextbox.Name = "steamAccountTextbox";
             this.steamAccountTextbox.Size = new System.Drawing.Size(162, 20);
             this.steamAccountTextbox.TabIndex = 0;
-            this.steamAccountTextbox.Text = global::Source_Engine_Demo_Saver.Properties.sedsSettings.Default.steamAccount;
+            this.steamAccountTextbox.Text = global::Source_Engine_Demo_Saver.sedsSettings.Default.steamAccount;
             // 
             // buttonSave
             // 

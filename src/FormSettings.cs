@@ -23,8 +23,8 @@ namespace Source_Engine_Demo_Saver
             }
 
             // Saved at once, so the main form's next save click uses this name.
-            Properties.sedsSettings.Default.steamAccount = steamAccountTextbox.Text;
-            Properties.sedsSettings.Default.Save();
+            sedsSettings.Default.steamAccount = steamAccountTextbox.Text;
+            sedsSettings.Default.Save();
             this.Close();
         }
 
