@@ -10,19 +10,26 @@ namespace Source_Engine_Demo_Saver.Tests
     public class JobTests
     {
         [Fact]
-        public void StartOpensInstallerUntilSetupIsComplete()
+        public void StartOpensInstallerUntilSetupIsCompleteAndFileExitEndsIt()
         {
             foreach (bool complete in new[] { false, true })
             {
                 sedsSettings.Default.setupComplete1 = complete;
                 Type shown = null;
+                bool exited = true;
                 var timer = new Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
                     Form form = Application.OpenForms.Cast<Form>().FirstOrDefault();
-                    if (form != null)
+                    if (form != null && shown == null)
                     {
                         shown = form.GetType();
+                        Ui.Click(form, complete ? "exitToolStripMenuItem_Click" : "exitToolStripMenuItem2_Click");
+                    }
+                    else if (form != null)
+                    {
+                        // File > Exit left the form open: close it so the test ends.
+                        exited = false;
                         form.Close();
                     }
                 };
@@ -30,6 +37,7 @@ namespace Source_Engine_Demo_Saver.Tests
                 typeof(FormMain).Assembly.EntryPoint.Invoke(null, null);
                 timer.Dispose();
                 Assert.Equal(complete ? typeof(FormMain) : typeof(FormInstaller), shown);
+                Assert.True(exited);
             }
         }
 
