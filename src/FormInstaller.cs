@@ -45,7 +45,13 @@ namespace Source_Engine_Demo_Saver
         {
             RegistryKey hkcu = Registry.CurrentUser;
             RegistryKey steampath = hkcu.OpenSubKey(@"SOFTWARE\VALVE\STEAM");
-            string steampathvalue = (string)steampath.GetValue("STEAMPATH");
+            string steampathvalue = (string)steampath?.GetValue("STEAMPATH");
+            steampath?.Close();
+            if (steampathvalue == null)
+            {
+                MessageBox.Show("ERROR: Unable to find the Steam folder.", "Error: Folder Error");
+                return;
+            }
             // Only an empty box is rejected; a name of spaces passes and fails later at the folder
             // check.
             if (steamAccountInstallTextbox.Text == string.Empty) //If Steam Account is blank, throw error.
@@ -97,14 +103,14 @@ namespace Source_Engine_Demo_Saver
                         {
                             StreamReader reader = new StreamReader(autoexec);
                             string contents = reader.ReadToEnd();
+                            // The reader is closed before AppendText opens the same autoexec for
+                            // writing.
+                            reader.Close();
                             // A plain substring test, so running the installer again never adds a
                             // second exec line, and a commented-out or longer line containing this
                             // text also counts as present.
                             if (!contents.Contains("exec seds.cfg"))
                             {
-                                // The reader is closed before AppendText opens the same autoexec
-                                // for writing.
-                                reader.Close();
                                 StreamWriter sw = File.AppendText(autoexec);
                                 // Two blank lines go first so the exec line starts on its own line
                                 // even when the existing file does not end with a newline.
@@ -145,9 +151,9 @@ namespace Source_Engine_Demo_Saver
                         {
                             StreamReader reader = new StreamReader(autoexec);
                             string contents = reader.ReadToEnd();
+                            reader.Close();
                             if (!contents.Contains("exec seds.cfg"))
                             {
-                                reader.Close();
                                 StreamWriter sw = File.AppendText(autoexec);
                                 sw.WriteLine();
                                 sw.WriteLine();
@@ -182,9 +188,9 @@ namespace Source_Engine_Demo_Saver
                         {
                             StreamReader reader = new StreamReader(autoexec);
                             string contents = reader.ReadToEnd();
+                            reader.Close();
                             if (!contents.Contains("exec seds.cfg"))
                             {
-                                reader.Close();
                                 StreamWriter sw = File.AppendText(autoexec);
                                 sw.WriteLine();
                                 sw.WriteLine();

@@ -46,11 +46,17 @@ namespace Source_Engine_Demo_Saver
             int demoCount = 0;
 
             RegistryKey baseRegistryKey = Registry.CurrentUser;
-            // OpenSubKey returns null when the key is absent, and the next line then throws before
-            // any file moves.
+            // OpenSubKey returns null when the key is absent; then nothing moves and an error is
+            // shown.
             RegistryKey sk1 = baseRegistryKey.OpenSubKey("SOFTWARE\\VALVE\\STEAM");
 
-            string steamValue = (string)sk1.GetValue("STEAMPATH"); //gives path with / slashes. Need to convert to \ backslashes for the directory we create...
+            string steamValue = (string)sk1?.GetValue("STEAMPATH"); //gives path with / slashes. Need to convert to \ backslashes for the directory we create...
+            sk1?.Close();
+            if (steamValue == null)
+            {
+                MessageBox.Show("ERROR: Unable to find the Steam folder.", "Error: Folder Error");
+                return;
+            }
 
             if (checkBoxTF2.Checked == true)
             {
@@ -61,12 +67,17 @@ namespace Source_Engine_Demo_Saver
                 // fortress 2\tf\".
                 string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + sedsSettings.Default.steamAccount + "\\team fortress 2\\tf\\";
                 DirectoryInfo t2 = new DirectoryInfo(t1);
+                if (!t2.Exists) // e.g. a wrong account name; demos already moved are counted
+                {
+                    MessageBox.Show(String.Concat("Error: Unable to locate the TF2 folder. ", demoCount, " demos were saved."), "Error: Location Error");
+                    return;
+                }
                 // Four steps of 25 fill the bar to its maximum of 100. A fifth would throw, so
                 // each game resets first.
                 progressBarSaver.Value += 25;
 
                 // Only the top folder is searched, so demos already archived in saved_demos are
-                // not moved again. A missing folder throws here.
+                // not moved again.
                 FileInfo[] files = t2.GetFiles("*.dem");
                 progressBarSaver.Value += 25;
                 
@@ -84,7 +95,7 @@ namespace Source_Engine_Demo_Saver
                 {
                     // hh-mm-tt is a 12-hour time with the AM/PM designator, e.g.
                     // "10-05-PM_match.dem", so names only differ per minute.
-                    string ts1 = String.Format("{0:hh-mm-tt}_" + file.Name, DateTime.Now);
+                    string ts1 = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
                     string combinepaths = Path.Combine(targetPath, ts1);
 
                     // Moving onto an existing name throws and ends the click. Files moved before
@@ -103,6 +114,11 @@ namespace Source_Engine_Demo_Saver
                 // name.
                 string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\common" + "\\left 4 dead\\left4dead\\";
                 DirectoryInfo t2 = new DirectoryInfo(t1);
+                if (!t2.Exists)
+                {
+                    MessageBox.Show(String.Concat("Error: Unable to locate the L4D folder. ", demoCount, " demos were saved."), "Error: Location Error");
+                    return;
+                }
                 progressBarSaver.Value += 25;
 
                 FileInfo[] files = t2.GetFiles("*.dem");
@@ -120,7 +136,7 @@ namespace Source_Engine_Demo_Saver
 
                 foreach (FileInfo file in files)
                 {
-                    string ts1 = String.Format("{0:hh-mm-tt}_" + file.Name, DateTime.Now);
+                    string ts1 = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
                     string combinepaths = Path.Combine(targetPath, ts1);
                                  
                     File.Move(file.FullName, combinepaths);
@@ -135,6 +151,11 @@ namespace Source_Engine_Demo_Saver
 
                 string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + sedsSettings.Default.steamAccount + "\\garrysmod\\garrysmod\\";
                 DirectoryInfo t2 = new DirectoryInfo(t1);
+                if (!t2.Exists)
+                {
+                    MessageBox.Show(String.Concat("Error: Unable to locate the Garry's Mod folder. ", demoCount, " demos were saved."), "Error: Location Error");
+                    return;
+                }
                 progressBarSaver.Value += 25;
 
                 FileInfo[] files = t2.GetFiles("*.dem");
@@ -152,7 +173,7 @@ namespace Source_Engine_Demo_Saver
 
                 foreach (FileInfo file in files)
                 {
-                    string ts1 = String.Format("{0:hh-mm-tt}_" + file.Name, DateTime.Now);
+                    string ts1 = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
                     string combinepaths = Path.Combine(targetPath, ts1);
 
                     File.Move(file.FullName, combinepaths);

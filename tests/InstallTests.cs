@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Source_Engine_Demo_Saver.Tests
@@ -70,7 +71,7 @@ namespace Source_Engine_Demo_Saver.Tests
         }
 
         [Fact]
-        public void InstallRefusesAnEmptyAccountAnUnknownAccountAndAMissingCfgFolder()
+        public void InstallRefusesAnEmptyAccountAnUnknownAccountAMissingCfgFolderAndNoSteam()
         {
             string steam = Ui.Steam("alice");
             Directory.Delete(Path.Combine(steam, "steamapps", "common", "left 4 dead", "left4dead", "cfg"));
@@ -80,6 +81,9 @@ namespace Source_Engine_Demo_Saver.Tests
             Assert.Equal(new[] { "Error: Folder Error: ERROR: Unable to find that Steam User folder." },
                 Install("mallory", "checkBoxtf2Install"));
             Assert.Equal(new[] { "Error: Location Error: Error: Unable to locate the L4D cfg folder" },
+                Install("alice", "checkBoxl4dInstall"));
+            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\VALVE\STEAM");
+            Assert.Equal(new[] { "Error: Folder Error: ERROR: Unable to find the Steam folder." },
                 Install("alice", "checkBoxl4dInstall"));
 
             sedsSettings.Default.Reload();

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Source_Engine_Demo_Saver.Tests
@@ -83,6 +84,28 @@ namespace Source_Engine_Demo_Saver.Tests
                 Assert.Equal(2, names.Count);
                 Assert.Matches(new Regex(@"^\d\d-\d\d-\w+_one\.dem$"), names[0]);
                 Assert.Matches(new Regex(@"^\d\d-\d\d-\w+_two\.dem$"), names[1]);
+            }
+            Directory.Delete(steam, true);
+        }
+
+        [Fact]
+        public void SaveDemosStopsWithAMessageWhenAGameFolderOrSteamIsMissing()
+        {
+            string steam = Ui.Steam("alice");
+            sedsSettings.Default.steamAccount = "bob";
+            string l4d = Path.Combine(steam, "steamapps", "common", "left 4 dead", "left4dead");
+            File.WriteAllText(Path.Combine(l4d, "one.dem"), "demo");
+            using (var main = new FormMain())
+            {
+                Ui.Control<CheckBox>(main, "checkBoxL4D").Checked = true;
+                Ui.Control<CheckBox>(main, "checkBoxGM").Checked = true;
+                Assert.Equal(new[] { "Error: Location Error: Error: Unable to locate the Garry's Mod folder. 1 demos were saved." },
+                    Ui.Boxes(() => Ui.Click(main, "buttonSaveDemos_Click")));
+                Assert.Empty(Directory.GetFiles(l4d, "*.dem"));
+
+                Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\VALVE\STEAM");
+                Assert.Equal(new[] { "Error: Folder Error: ERROR: Unable to find the Steam folder." },
+                    Ui.Boxes(() => Ui.Click(main, "buttonSaveDemos_Click")));
             }
             Directory.Delete(steam, true);
         }
