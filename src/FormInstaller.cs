@@ -44,9 +44,9 @@ namespace Source_Engine_Demo_Saver
         private void buttonInstall_Click(object sender, EventArgs e)
         {
             RegistryKey hkcu = Registry.CurrentUser;
-            RegistryKey steampath = hkcu.OpenSubKey(@"SOFTWARE\VALVE\STEAM");
-            string steampathvalue = (string)steampath?.GetValue("STEAMPATH");
-            steampath?.Close();
+            RegistryKey steamKey = hkcu.OpenSubKey(@"SOFTWARE\VALVE\STEAM");
+            string steampathvalue = (string)steamKey?.GetValue("STEAMPATH");
+            steamKey?.Close();
             if (steampathvalue == null)
             {
                 MessageBox.Show("ERROR: Unable to find the Steam folder.", "Error: Folder Error");

@@ -48,10 +48,10 @@ namespace Source_Engine_Demo_Saver
             RegistryKey baseRegistryKey = Registry.CurrentUser;
             // OpenSubKey returns null when the key is absent; then nothing moves and an error is
             // shown.
-            RegistryKey sk1 = baseRegistryKey.OpenSubKey("SOFTWARE\\VALVE\\STEAM");
+            RegistryKey steamKey = baseRegistryKey.OpenSubKey("SOFTWARE\\VALVE\\STEAM");
 
-            string steamValue = (string)sk1?.GetValue("STEAMPATH"); //gives path with / slashes. Need to convert to \ backslashes for the directory we create...
-            sk1?.Close();
+            string steamValue = (string)steamKey?.GetValue("STEAMPATH"); //gives path with / slashes. Need to convert to \ backslashes for the directory we create...
+            steamKey?.Close();
             if (steamValue == null)
             {
                 MessageBox.Show("ERROR: Unable to find the Steam folder.", "Error: Folder Error");
@@ -65,9 +65,9 @@ namespace Source_Engine_Demo_Saver
                 // The trailing backslash matters because the archive path is appended by plain
                 // concatenation. Example: "c:/steam" becomes "c:\steam\steamapps\<account>\team
                 // fortress 2\tf\".
-                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + sedsSettings.Default.steamAccount + "\\team fortress 2\\tf\\";
-                DirectoryInfo t2 = new DirectoryInfo(t1);
-                if (!t2.Exists) // e.g. a wrong account name; demos already moved are counted
+                string gamePath = steamValue.Replace("/", "\\") + "\\steamapps\\" + sedsSettings.Default.steamAccount + "\\team fortress 2\\tf\\";
+                DirectoryInfo gameFolder = new DirectoryInfo(gamePath);
+                if (!gameFolder.Exists) // e.g. a wrong account name; demos already moved are counted
                 {
                     MessageBox.Show(String.Concat("Error: Unable to locate the TF2 folder. ", demoCount, " demos were saved."), "Error: Location Error");
                     return;
@@ -78,12 +78,12 @@ namespace Source_Engine_Demo_Saver
 
                 // Only the top folder is searched, so demos already archived in saved_demos are
                 // not moved again.
-                FileInfo[] files = t2.GetFiles("*.dem");
+                FileInfo[] files = gameFolder.GetFiles("*.dem");
                 progressBarSaver.Value += 25;
                 
                 //sub directory to store them
-                string ts = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
-                string targetPath = t1 + ts;
+                string dateFolder = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
+                string targetPath = gamePath + dateFolder;
 
                 if (!Directory.Exists(targetPath))
                 {
@@ -95,12 +95,12 @@ namespace Source_Engine_Demo_Saver
                 {
                     // hh-mm-tt is a 12-hour time with the AM/PM designator, e.g.
                     // "10-05-PM_match.dem", so names only differ per minute.
-                    string ts1 = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
-                    string combinepaths = Path.Combine(targetPath, ts1);
+                    string demoName = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
+                    string targetFile = Path.Combine(targetPath, demoName);
 
                     // Moving onto an existing name throws and ends the click. Files moved before
                     // that stay moved, and no message appears.
-                    File.Move(file.FullName, combinepaths);
+                    File.Move(file.FullName, targetFile);
                     demoCount++;
                 }
                 progressBarSaver.Value += 25;
@@ -112,21 +112,21 @@ namespace Source_Engine_Demo_Saver
 
                 // Unlike the other two games, this path uses the common folder and no account
                 // name.
-                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\common" + "\\left 4 dead\\left4dead\\";
-                DirectoryInfo t2 = new DirectoryInfo(t1);
-                if (!t2.Exists)
+                string gamePath = steamValue.Replace("/", "\\") + "\\steamapps\\common" + "\\left 4 dead\\left4dead\\";
+                DirectoryInfo gameFolder = new DirectoryInfo(gamePath);
+                if (!gameFolder.Exists)
                 {
                     MessageBox.Show(String.Concat("Error: Unable to locate the L4D folder. ", demoCount, " demos were saved."), "Error: Location Error");
                     return;
                 }
                 progressBarSaver.Value += 25;
 
-                FileInfo[] files = t2.GetFiles("*.dem");
+                FileInfo[] files = gameFolder.GetFiles("*.dem");
                 progressBarSaver.Value += 25;
 
                 //sub directory to store them
-                string ts = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
-                string targetPath = t1 + ts;
+                string dateFolder = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
+                string targetPath = gamePath + dateFolder;
 
                 if (!Directory.Exists(targetPath))
                 {
@@ -136,10 +136,10 @@ namespace Source_Engine_Demo_Saver
 
                 foreach (FileInfo file in files)
                 {
-                    string ts1 = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
-                    string combinepaths = Path.Combine(targetPath, ts1);
+                    string demoName = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
+                    string targetFile = Path.Combine(targetPath, demoName);
                                  
-                    File.Move(file.FullName, combinepaths);
+                    File.Move(file.FullName, targetFile);
                     demoCount++;
                 }
                 progressBarSaver.Value += 25;
@@ -149,21 +149,21 @@ namespace Source_Engine_Demo_Saver
             {
                 resetprogressBar();
 
-                string t1 = steamValue.Replace("/", "\\") + "\\steamapps\\" + sedsSettings.Default.steamAccount + "\\garrysmod\\garrysmod\\";
-                DirectoryInfo t2 = new DirectoryInfo(t1);
-                if (!t2.Exists)
+                string gamePath = steamValue.Replace("/", "\\") + "\\steamapps\\" + sedsSettings.Default.steamAccount + "\\garrysmod\\garrysmod\\";
+                DirectoryInfo gameFolder = new DirectoryInfo(gamePath);
+                if (!gameFolder.Exists)
                 {
                     MessageBox.Show(String.Concat("Error: Unable to locate the Garry's Mod folder. ", demoCount, " demos were saved."), "Error: Location Error");
                     return;
                 }
                 progressBarSaver.Value += 25;
 
-                FileInfo[] files = t2.GetFiles("*.dem");
+                FileInfo[] files = gameFolder.GetFiles("*.dem");
                 progressBarSaver.Value += 25;
 
                 //sub directory to store them
-                string ts = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
-                string targetPath = t1 + ts;
+                string dateFolder = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
+                string targetPath = gamePath + dateFolder;
 
                 if (!Directory.Exists(targetPath))
                 {
@@ -173,10 +173,10 @@ namespace Source_Engine_Demo_Saver
 
                 foreach (FileInfo file in files)
                 {
-                    string ts1 = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
-                    string combinepaths = Path.Combine(targetPath, ts1);
+                    string demoName = String.Format("{0:hh-mm-tt}_{1}", DateTime.Now, file.Name);
+                    string targetFile = Path.Combine(targetPath, demoName);
 
-                    File.Move(file.FullName, combinepaths);
+                    File.Move(file.FullName, targetFile);
                     demoCount++;
                 }
                 progressBarSaver.Value += 25;
@@ -190,8 +190,8 @@ namespace Source_Engine_Demo_Saver
         {
             // Shown modeless. The account name is read from settings on every save click, so a
             // change applies to the next click.
-            Form FormSettings = new FormSettings();
-            FormSettings.Show();
+            Form formSettings = new FormSettings();
+            formSettings.Show();
         }
        
         private void addGamesToolStripMenuItem_Click(object sender, EventArgs e)
