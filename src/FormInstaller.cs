@@ -43,8 +43,7 @@ namespace Source_Engine_Demo_Saver
 
         private void buttonInstall_Click(object sender, EventArgs e)
         {
-            RegistryKey hkcu = Registry.CurrentUser;
-            RegistryKey steamKey = hkcu.OpenSubKey(@"SOFTWARE\VALVE\STEAM");
+            RegistryKey steamKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\VALVE\STEAM");
             string steampathvalue = (string)steamKey?.GetValue("STEAMPATH");
             steamKey?.Close();
             if (steampathvalue == null)

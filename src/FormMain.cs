@@ -21,18 +21,15 @@ namespace Source_Engine_Demo_Saver
         void FormMain_Load(object sender, System.EventArgs e)
         {
             // This disables each game if the installed games were not detected.
-            bool TF2 = sedsSettings.Default.TF2;
-            if (TF2 == false)
+            if (sedsSettings.Default.TF2 == false)
             {
                 checkBoxTF2.Enabled = false;
             }
-            bool L4D = sedsSettings.Default.L4D;
-            if (L4D == false)
+            if (sedsSettings.Default.L4D == false)
             {
                 checkBoxL4D.Enabled = false;
             }
-            bool GM = sedsSettings.Default.GM;
-            if (GM == false)
+            if (sedsSettings.Default.GM == false)
             {
                 checkBoxGM.Enabled = false;
             }
@@ -45,10 +42,9 @@ namespace Source_Engine_Demo_Saver
 
             int demoCount = 0;
 
-            RegistryKey baseRegistryKey = Registry.CurrentUser;
             // OpenSubKey returns null when the key is absent; then nothing moves and an error is
             // shown.
-            RegistryKey steamKey = baseRegistryKey.OpenSubKey("SOFTWARE\\VALVE\\STEAM");
+            RegistryKey steamKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VALVE\\STEAM");
 
             string steamValue = (string)steamKey?.GetValue("STEAMPATH"); //gives path with / slashes. Need to convert to \ backslashes for the directory we create...
             steamKey?.Close();
