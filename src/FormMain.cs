@@ -68,14 +68,13 @@ namespace Source_Engine_Demo_Saver
                     MessageBox.Show(String.Concat("Error: Unable to locate the TF2 folder. ", demoCount, " demos were saved."), "Error: Location Error");
                     return;
                 }
-                // Four steps of 25 fill the bar to its maximum of 100. A fifth would throw, so
-                // each game resets first.
-                progressBarSaver.Value += 25;
+                // Four steps of 25 fill the bar to its maximum of 100, so each game resets first.
+                progressBarSaver.PerformStep();
 
                 // Only the top folder is searched, so demos already archived in saved_demos are
                 // not moved again.
                 FileInfo[] files = gameFolder.GetFiles("*.dem");
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
                 
                 //sub directory to store them
                 string dateFolder = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
@@ -85,7 +84,7 @@ namespace Source_Engine_Demo_Saver
                 {
                     Directory.CreateDirectory(targetPath); //create the directory if it doesn't exist
                 }
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
 
                 foreach (FileInfo file in files)
                 {
@@ -99,7 +98,7 @@ namespace Source_Engine_Demo_Saver
                     File.Move(file.FullName, targetFile);
                     demoCount++;
                 }
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
             }
 
             if (checkBoxL4D.Checked == true)
@@ -115,10 +114,10 @@ namespace Source_Engine_Demo_Saver
                     MessageBox.Show(String.Concat("Error: Unable to locate the L4D folder. ", demoCount, " demos were saved."), "Error: Location Error");
                     return;
                 }
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
 
                 FileInfo[] files = gameFolder.GetFiles("*.dem");
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
 
                 //sub directory to store them
                 string dateFolder = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
@@ -128,7 +127,7 @@ namespace Source_Engine_Demo_Saver
                 {
                     Directory.CreateDirectory(targetPath); //create the directory if it doesn't exist
                 }
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
 
                 foreach (FileInfo file in files)
                 {
@@ -138,7 +137,7 @@ namespace Source_Engine_Demo_Saver
                     File.Move(file.FullName, targetFile);
                     demoCount++;
                 }
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
             }
 
             if (checkBoxGM.Checked == true)
@@ -152,10 +151,10 @@ namespace Source_Engine_Demo_Saver
                     MessageBox.Show(String.Concat("Error: Unable to locate the Garry's Mod folder. ", demoCount, " demos were saved."), "Error: Location Error");
                     return;
                 }
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
 
                 FileInfo[] files = gameFolder.GetFiles("*.dem");
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
 
                 //sub directory to store them
                 string dateFolder = String.Format("saved_demos\\{0:yyyy-MM-dd}\\", DateTime.Now);
@@ -165,7 +164,7 @@ namespace Source_Engine_Demo_Saver
                 {
                     Directory.CreateDirectory(targetPath); //create the directory if it doesn't exist
                 }
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
 
                 foreach (FileInfo file in files)
                 {
@@ -175,7 +174,7 @@ namespace Source_Engine_Demo_Saver
                     File.Move(file.FullName, targetFile);
                     demoCount++;
                 }
-                progressBarSaver.Value += 25;
+                progressBarSaver.PerformStep();
             }
 
            // The count totals all selected games and may be zero.
